@@ -82,12 +82,6 @@ namespace FVC08_1chSample.Tests
             s_answers.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T, f => act((T)f)));
         }
 
-        /// 次に現れるメッセージボックスを OK で閉じる
-        public static void AnswerMessage()
-        {
-            s_answers.Add(new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f.GetType().Name == "MessageBoxForm", f => Find<Button>(f).First().PerformClick()));
-        }
-
         /// 次に現れるファイル保存ダイアログにファイル名を入れて保存ボタンを押す
         public static void AnswerSave(string fileName)
         {
@@ -192,6 +186,11 @@ namespace FVC08_1chSample.Tests
                 Action<Form> act = s_answers[0].Value;
                 s_answers.RemoveAt(0);
                 act(top);
+            }
+            else if (text != null)
+            {
+                // メッセージボックスは記録してボタンで閉じる
+                Find<Button>(top).First().PerformClick();
             }
             else
             {
