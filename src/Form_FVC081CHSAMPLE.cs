@@ -187,6 +187,7 @@ namespace FVC08_1chSample
                     ComboBoxInit.SelectedIndex = (int)m_video.EncoderParam.Init;
                     ComboBoxCntEnb.SelectedIndex = (int)m_video.EncoderParam.Cntenb;
                     ComboBoxSwapAB.SelectedIndex = (int)m_video.EncoderParam.Swapab;
+                    ComboBoxSignalSrc.SelectedIndex = (int)m_video.EncoderParam.Signalsource;
 
                     ComboBoxTrigger.SelectedIndex = (int)m_video.Trigger;
                     NumericUpDownExposure.Value = (decimal)m_video.ExposureTime;

@@ -172,7 +172,7 @@ namespace FVC08_1chSample.Tests
                 form.ButtonGrabContinue.PerformClick();
                 Ui.Pump(() => Ui.Field<Timer>(form, "timer1").Enabled);
 
-                string second = Ui.Ini("Trigger=2", "ExposureTime=300", "TriggerCycleTime=1500.7", "LsEnable=0", "EncEnable=0", "Comp1=7");
+                string second = Ui.Ini("Trigger=2", "ExposureTime=300", "TriggerCycleTime=1500.7", "LsEnable=0", "EncEnable=0", "Comp1=7", "Signalsource=1");
                 Ui.Answer<Form_BROWSEIN>(b =>
                 {
                     b.TextBoxIniFile.Text = second;
@@ -192,6 +192,7 @@ namespace FVC08_1chSample.Tests
                 Assert.Equal(0, form.ComboBoxEncMode.SelectedIndex);
                 Assert.False(form.GroupEncorderParam.Enabled);
                 Assert.Equal(7m, form.NumericUpDownComp1.Value);
+                Assert.Equal(1, form.ComboBoxSignalSrc.SelectedIndex);
             });
         }
 
