@@ -191,9 +191,7 @@ namespace FVC08_1chSample
 
                     ComboBoxTrigger.SelectedIndex = (int)m_video.Trigger;
                     NumericUpDownExposure.Value = (decimal)m_video.ExposureTime;
-                    // The (int) cast drops any fraction; for example, 1500.7 is shown as 1500.
-                    // Editing the box then writes the whole number back.
-                    NumericUpDownCycleTime.Value = (decimal)(int)m_video.TriggerCycleTime;
+                    NumericUpDownCycleTime.Value = (decimal)m_video.TriggerCycleTime;
 
                     if (m_video.LineSensorMode.LsEnable == 1)
                     {

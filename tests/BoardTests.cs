@@ -187,7 +187,7 @@ namespace FVC08_1chSample.Tests
                 Assert.False(Ui.Field<Timer>(form, "timer1").Enabled);
                 Assert.Equal(2, form.ComboBoxTrigger.SelectedIndex);
                 Assert.Equal(300m, form.NumericUpDownExposure.Value);
-                Assert.Equal(1500m, form.NumericUpDownCycleTime.Value);
+                Assert.Equal(1500.7, Ui.Video(form).TriggerCycleTime);
                 Assert.False(form.CheckLineSensorMode.Checked);
                 Assert.Equal(0, form.ComboBoxEncMode.SelectedIndex);
                 Assert.False(form.GroupEncorderParam.Enabled);
