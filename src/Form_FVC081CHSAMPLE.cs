@@ -182,15 +182,15 @@ namespace FVC08_1chSample
                     ComboBoxPulse.SelectedIndex = (int)m_video.EncoderParam.Pulse;
                     // NumericUpDown throws if the value lies outside Minimum and Maximum (0 to
                     // 3276799 here). A negative Comp1 from the file stops the sync at this line.
-                    NumericUpDownComp1.Value = (decimal)m_video.EncoderParam.Comp1;
-                    NumericUpDownComp2.Value = (decimal)m_video.EncoderParam.Comp2;
+                    NumericUpDownComp1.Value = m_video.EncoderParam.Comp1;
+                    NumericUpDownComp2.Value = m_video.EncoderParam.Comp2;
                     ComboBoxInit.SelectedIndex = (int)m_video.EncoderParam.Init;
                     ComboBoxCntEnb.SelectedIndex = (int)m_video.EncoderParam.Cntenb;
                     ComboBoxSwapAB.SelectedIndex = (int)m_video.EncoderParam.Swapab;
                     ComboBoxSignalSrc.SelectedIndex = (int)m_video.EncoderParam.Signalsource;
 
                     ComboBoxTrigger.SelectedIndex = (int)m_video.Trigger;
-                    NumericUpDownExposure.Value = (decimal)m_video.ExposureTime;
+                    NumericUpDownExposure.Value = m_video.ExposureTime;
                     NumericUpDownCycleTime.Value = (decimal)m_video.TriggerCycleTime;
 
                     if (m_video.LineSensorMode.LsEnable == 1)
