@@ -664,21 +664,20 @@ namespace FVC08_1chSample
                 // send throws.
                 m_video.Sio.Open();
                 List<byte> OutData = m_video.Sio.SendData(InData, 0);
-                byte[] strByte = OutData.ToArray();
                 TextBoxRecieveData.Text = "";
                 for (int i = 0; i < OutData.Count; i++)
                 {
                     // Control bytes 0..31 are shown as hex so they stay visible. For example, the
                     // reply bytes 'O','K',13 display as "OK 0x0d". A byte is never negative, so
                     // only the upper bound has any effect.
-                    if (strByte[i] >= 0 && strByte[i] <= 31)
+                    if (OutData[i] >= 0 && OutData[i] <= 31)
                     {
-                        TextBoxRecieveData.Text += " 0x" + string.Format("{0:x2}", strByte[i]);
+                        TextBoxRecieveData.Text += " 0x" + string.Format("{0:x2}", OutData[i]);
                     }
                     else
                     {
                         // ASCII decoding turns bytes 128..255 into '?'.
-                        TextBoxRecieveData.Text += System.Text.Encoding.ASCII.GetString(new byte[] { strByte[i] });
+                        TextBoxRecieveData.Text += System.Text.Encoding.ASCII.GetString(new byte[] { OutData[i] });
                     }
                 }
             }
